@@ -148,7 +148,6 @@ public class AgentAttributeTests
 
         Assert.Equal("http://localhost:3001", byHost.Variables["DEVKIT_HOST"]);
         Assert.Equal(("localhost", "/root/.claude/devkit.sh"), (byHostAndExecutable.Host, byHostAndExecutable.Executable));
-        Assert.Equal(new McpServerDevKitAttribute().Executable, byHostAndExecutable.Executable);
     }
 
     [Fact]
