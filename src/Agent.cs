@@ -202,10 +202,10 @@ public class McpServerSTDIOAttribute : McpServerAttribute
     public string Executable { get; set; }
 
     /// <summary>
-    /// This class never assigns Variables, so it stays null here; McpServerDevKitAttribute hides it
+    /// This class never assigns Variables, so it stays null here; McpServerDevKitAttribute overrides it
     /// with a computed version.
     /// </summary>
-    public Dictionary<string, string> Variables { get; }
+    public virtual Dictionary<string, string> Variables { get; }
 }
 
 /*
@@ -246,10 +246,10 @@ public class McpServerDevKitAttribute : McpServerSTDIOAttribute
     public bool? ExecutionModeHttp { get; set; } = false;
 
     /// <summary>
-    /// "new" hides rather than overrides the base property, so code that reads Variables through a
-    /// McpServerSTDIOAttribute reference gets the base value, not this one.
+    /// Overrides the base property, so code that reads Variables through a McpServerSTDIOAttribute
+    /// reference gets this value too.
     /// </summary>
-    new public Dictionary<string, string> Variables
+    public override Dictionary<string, string> Variables
     {
         get
         {

@@ -129,6 +129,7 @@ public class AgentAttributeTests
             ["DEVKIT_HOST"] = "http://build-host:3001",
             ["FORCE_EXECUTION_MODE"] = "PROCESS",
         }, devKit.Variables);
+        Assert.Equal(devKit.Variables, ((McpServerSTDIOAttribute)devKit).Variables);
     }
 
     [Fact]
