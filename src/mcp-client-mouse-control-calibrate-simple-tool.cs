@@ -40,7 +40,7 @@ public class McpPermissionClientMouseCalibrateSimpleToolClientMouseCalibrateSimp
 }
 
 /// <summary>
-/// ClearCalibration exists only on this tool among the markers shown.
+/// ClearCalibration exists only on this tool, not on ClientMouseControlCalibrateTool.
 /// </summary>
 public class McpPermissionClientMouseCalibrateSimpleToolClientMouseCalibrateSimpleToolMouseCalibrateSimpleToolClearCalibrationAttribute : McpPermissionAttribute
 {

@@ -15,7 +15,7 @@ public class McpPermissionClientMouseControlCalibrateToolAttribute : McpPermissi
 
 /// <summary>
 /// The action string joins "ClientMouseControlCalibrateTool", "MouseControlCalibrateTool" and
-/// StartCalibration. This tool has a start marker, which the simple tool above does not.
+/// StartCalibration. This tool has a start marker, which ClientMouseCalibrateSimpleTool does not.
 /// </summary>
 public class McpPermissionClientMouseControlCalibrateToolClientMouseControlCalibrateToolMouseControlCalibrateToolStartCalibrationAttribute : McpPermissionAttribute
 {
